@@ -1,0 +1,9 @@
+namespace Model
+{
+    public class ResultModel
+    {
+        public ResultModel()
+        {
+        }
+    }
+}
