@@ -1,3 +1,4 @@
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -9,7 +10,7 @@ namespace Valrelio.ScheduledTaskSystem.Model.Tests
 {
     public class ContractTests
     {
-        private const string SitemapNamespace = "http://www.sitemaps.org/schemas/sitemap/0.9";
+        private static readonly XNamespace Sitemap = "http://www.sitemaps.org/schemas/sitemap/0.9";
 
         private static (string Xml, T Back) RoundTrip<T>(T value)
         {
@@ -28,15 +29,14 @@ namespace Valrelio.ScheduledTaskSystem.Model.Tests
 
             var (xml, back) = RoundTrip(urlSet);
 
-            var root = System.Xml.Linq.XElement.Parse(xml);
-            System.Xml.Linq.XNamespace ns = SitemapNamespace;
-            Assert.Equal(ns + "urlset", root.Name);
-            var urls = root.Elements(ns + "url").ToList();
+            var root = XElement.Parse(xml);
+            Assert.Equal(Sitemap + "urlset", root.Name);
+            var urls = root.Elements(Sitemap + "url").ToList();
             Assert.Equal(2, urls.Count);
-            Assert.Equal("https://www.example.com/a", (string)urls[0].Element(ns + "loc"));
-            Assert.Equal("2026-12-02", (string)urls[1].Element(ns + "lastmod"));
-            Assert.Equal("weekly", (string)urls[1].Element(ns + "changefreq"));
-            Assert.Equal("0.8", (string)urls[0].Element(ns + "priority"));
+            Assert.Equal("https://www.example.com/a", (string)urls[0].Element(Sitemap + "loc"));
+            Assert.Equal("2026-12-02", (string)urls[1].Element(Sitemap + "lastmod"));
+            Assert.Equal("weekly", (string)urls[1].Element(Sitemap + "changefreq"));
+            Assert.Equal("0.8", (string)urls[0].Element(Sitemap + "priority"));
 
             Assert.Equal(JsonConvert.SerializeObject(urlSet), JsonConvert.SerializeObject(back));
         }
@@ -50,13 +50,12 @@ namespace Valrelio.ScheduledTaskSystem.Model.Tests
 
             var (xml, back) = RoundTrip(index);
 
-            var root = System.Xml.Linq.XElement.Parse(xml);
-            System.Xml.Linq.XNamespace ns = SitemapNamespace;
-            Assert.Equal(ns + "sitemapindex", root.Name);
-            var sitemaps = root.Elements(ns + "sitemap").ToList();
+            var root = XElement.Parse(xml);
+            Assert.Equal(Sitemap + "sitemapindex", root.Name);
+            var sitemaps = root.Elements(Sitemap + "sitemap").ToList();
             Assert.Equal(2, sitemaps.Count);
-            Assert.Equal("https://www.example.com/sitemap-2.xml", (string)sitemaps[1].Element(ns + "loc"));
-            Assert.Equal("2026-12-01", (string)sitemaps[0].Element(ns + "lastmod"));
+            Assert.Equal("https://www.example.com/sitemap-2.xml", (string)sitemaps[1].Element(Sitemap + "loc"));
+            Assert.Equal("2026-12-01", (string)sitemaps[0].Element(Sitemap + "lastmod"));
 
             Assert.Equal(JsonConvert.SerializeObject(index), JsonConvert.SerializeObject(back));
         }
