@@ -21,6 +21,9 @@ namespace Valrelio.ScheduledTaskSystem.Model.Tests
             Assert.True(Column<ExceptionLog>(nameof(ExceptionLog.Id)).IsIdentity);
 
             Assert.Equal("price-usd-1", Column<OProduct>(nameof(OProduct.price_usd_1)).ColumnName);
+            Assert.Equal("中文名称", Column<LostRegion>(nameof(LostRegion.NameCN)).ColumnDescription);
+            Assert.Equal("英文名称", Column<LostRegion>(nameof(LostRegion.NameEN)).ColumnDescription);
+            Assert.Equal("客户类型", Column<InquiryReport>(nameof(InquiryReport.CustomerLevel)).ColumnDescription);
 
             Assert.Equal(100, (int)new DailyNoStockProduct().State);
         }

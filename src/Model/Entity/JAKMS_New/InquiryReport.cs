@@ -34,7 +34,7 @@ namespace Valrelio.ScheduledTaskSystem.Model.Entity.JAKMS_New
         [SugarColumn(ColumnDescription = "渠道类型")]
         public string Channel { get; set; }
 
-        [SugarColumn(ColumnDescription = "渠道类型")]
+        [SugarColumn(ColumnDescription = "客户类型")]
         public string CustomerLevel { get; set; }
 
         [SugarColumn(ColumnDescription = "查价状态：无货/已确认等")]

@@ -19,15 +19,15 @@ namespace Valrelio.ScheduledTaskSystem.Model.Entity.JAKMS_New
         public string TwoCode { get; set; }
 
         /// <summary>
-        /// 英文名称
-        /// </summary>
-        [SugarColumn(ColumnDescription = "英文名称", IsNullable = true)]
-        public string NameCN { get; set; }
-
-        /// <summary>
         /// 中文名称
         /// </summary>
         [SugarColumn(ColumnDescription = "中文名称", IsNullable = true)]
+        public string NameCN { get; set; }
+
+        /// <summary>
+        /// 英文名称
+        /// </summary>
+        [SugarColumn(ColumnDescription = "英文名称", IsNullable = true)]
         public string NameEN { get; set; }
 
         /// <summary>
